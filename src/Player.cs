@@ -494,10 +494,6 @@ namespace ConsoleApp3
             Console.Clear();
             goToThePhone();
         }
-        /// <summary>
-        /// The question is printed once before the loop and again at the top of each pass, so it
-        /// shows twice on the first prompt.
-        /// </summary>
         public void goToThePhone()
         {
             Console.WriteLine("You get in the car and speed to the phone..");
@@ -515,7 +511,6 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.ResetColor();
             Console.Clear();
-            Console.WriteLine("What do you say? 1 - Threathen him : 2 - Beg him to let your wife go : 3 - Tell him how can you free your wife");
             bool isWaiting = false;
             do
             {
@@ -539,25 +534,68 @@ namespace ConsoleApp3
             while (!isWaiting);
         }
         /// <summary>
-        /// Placeholder. It returns straight away, and the game then ends with no further scene.
+        /// Ending for begging: Brandon will not listen, and the wife is lost.
         /// </summary>
         public void beg()
         {
-            Console.WriteLine("Not done");
-        }
-        public void tell()
-        {
-            Console.WriteLine("Not done");
+            Console.BackgroundColor = ConsoleColor.Black;
+            Console.ForegroundColor = ConsoleColor.Red;
+            Console.WriteLine("Brandon, please, I am begging you, let my wife go.. She has nothing to do with this");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.BackgroundColor = ConsoleColor.Black;
+            Console.ForegroundColor = ConsoleColor.DarkYellow;
+            Console.WriteLine("Begging now, " + getPlayerName() + "? I begged you too, back then..");
+            Thread.Sleep(2300);
+            Console.WriteLine("You did not listen. Neither will I");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.WriteLine("The line goes dead. You never hear from Brandon again..");
+            Thread.Sleep(2300);
+            Console.WriteLine("You never see your wife again");
+            Thread.Sleep(2300);
+            Console.WriteLine("The end!");
+            Thread.Sleep(2300);
         }
         /// <summary>
-        /// Only this reply has a written ending. The first line has no sleep before Console.Clear,
-        /// so it is wiped almost as soon as it is drawn.
+        /// Ending for asking Brandon's price: he is paid, and the wife comes home.
+        /// </summary>
+        public void tell()
+        {
+            Console.BackgroundColor = ConsoleColor.Black;
+            Console.ForegroundColor = ConsoleColor.Red;
+            Console.WriteLine("Brandon, tell me what it takes to free her. I will do anything");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.BackgroundColor = ConsoleColor.Black;
+            Console.ForegroundColor = ConsoleColor.DarkYellow;
+            Console.WriteLine("Now you are talking business, " + getPlayerName());
+            Thread.Sleep(2300);
+            Console.WriteLine("The money you made me lose: 2 million, at the old docks, at midnight. Come alone");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.WriteLine("At midnight you leave the bag on the docks and step back..");
+            Thread.Sleep(2300);
+            Console.WriteLine("Brandon takes the money and drives away. Your wife is left on the pier, alive");
+            Thread.Sleep(2300);
+            Console.WriteLine("You got your wife back");
+            Thread.Sleep(2300);
+            Console.WriteLine("The end!");
+            Thread.Sleep(2300);
+        }
+        /// <summary>
+        /// Ending for threatening: Brandon kills the wife.
         /// </summary>
         public void threat()
         {
             Console.BackgroundColor = ConsoleColor.Black;
             Console.ForegroundColor = ConsoleColor.Red;
             Console.WriteLine("Brandon, I swear to god I will kill you, you mother..");
+            Thread.Sleep(2300);
             Console.ResetColor();
             Console.Clear();
             Console.BackgroundColor = ConsoleColor.Black;
