@@ -85,11 +85,9 @@ namespace ConsoleApp3
             bool isWaiting = false;
             do
             {
-                // Convert.ToInt32 throws FormatException on text that is not a number and
-                // OverflowException on values outside the int range. Neither is caught here or in
-                // any other prompt, so such input ends the game. A null line from a closed input
-                // converts to 0 and only re-prompts.
-                switch (Convert.ToInt32(Console.ReadLine()))
+                // Text that is not a number, a value outside the int range and a null line from a
+                // closed input all count as 0 here and in every other prompt, so they only re-prompt.
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         getGuns();
@@ -127,7 +125,7 @@ namespace ConsoleApp3
             do
             {
                 Console.WriteLine("Press 1 to wait or 2 to search for her alone!");
-                int userinput = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out int userinput);
                 switch (userinput)
                 {
                     case 1:
@@ -177,7 +175,7 @@ namespace ConsoleApp3
                 Thread.Sleep(2300);
                 // Only 1 to 5 end the loop. Any other number silently prints the menu again after
                 // the pause.
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         Console.WriteLine("You decided to buy an uzzi...");
@@ -245,7 +243,7 @@ namespace ConsoleApp3
             {
                 Console.WriteLine("What do you do? 1 - Go to the police : 2 - Go alone");
 
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         Console.WriteLine("You think it's best to let the police help you.");
@@ -279,7 +277,7 @@ namespace ConsoleApp3
                 Console.WriteLine("What do you do? 1 - Wait : 2 - Go alone");
                 Thread.Sleep(2300);
 
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         decideToWait();
@@ -310,7 +308,7 @@ namespace ConsoleApp3
             {
                 Console.WriteLine("What do you do? 1 - Breach the door and go in : 2 - Try to enter stealthy");
 
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         breach();
@@ -515,7 +513,7 @@ namespace ConsoleApp3
             do
             {
                 Console.WriteLine("What do you say? 1 - Threaten him : 2 - Beg him to let your wife go : 3 - Tell him how can you free your wife");
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int choice) ? choice : 0)
                 {
                     case 1:
                         threat();

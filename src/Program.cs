@@ -21,22 +21,22 @@ namespace ConsoleApp3
             // always runs its body at least once.
             int playerAge = 10;
             // The two loops together keep asking until the age is at least 24. The first rejects
-            // under 18 and the second rejects 18 to 23. Non-numeric input throws and ends the
-            // program.
+            // under 18 and the second rejects 18 to 23. Non-numeric input counts as 0 and is asked
+            // again.
             do
             {
                 Console.WriteLine("How old are you? - Player's age starts from 24!");
-                playerAge = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out playerAge);
             }
             while (playerAge < 18);
             while (playerAge < 24)
             {
                 Console.WriteLine("How old are you? - Player's age starts from 24!");
-                playerAge = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out playerAge);
             }
 
             Console.WriteLine("Press 1 if you're a runner\n 2 if you're a muscular person\n 3 if you are a hunter");
-            int userinput = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int userinput);
             // Only the default case exits, so every path that reaches the Player constructor holds
             // one of the three build names.
             string build = "";
@@ -80,7 +80,7 @@ namespace ConsoleApp3
             bool tooBusy = false;
             do
             {
-                switch (Convert.ToInt32(Console.ReadLine()))
+                switch (int.TryParse(Console.ReadLine(), out int gift) ? gift : 0)
                 {
                     case 1:
                         Console.WriteLine("It was time. After 4 years of being together, today is the moment to ask her to marry you!");
@@ -131,7 +131,7 @@ namespace ConsoleApp3
             do
             {
                 Console.WriteLine("Press 1 if you want to find her alone or 2 if you want to go to the police");
-                int answer = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out int answer);
 
                 if (answer == 1)
                 {

@@ -43,10 +43,11 @@ namespace ConsoleApp3.Tests
         [Fact]
         public void Police_SearchAlone_NoGuns_Evidence_PoliceAgain_Wait()
         {
-            var output = Play(player => player.goToPolice(), "2", "7", "2", "1", "1");
+            var output = Play(player => player.goToPolice(), "search", "2", "7", "walk", "2", "1", "1");
 
+            Assert.Equal(2, StartTests.Count(output, "Press 1 to wait or 2 to search for her alone!"));
             Assert.Contains("You decided to find her alone.", output);
-            Assert.Equal(2, StartTests.Count(output, "Press 1 if you want to buy guns or 2 if you do not!"));
+            Assert.Equal(3, StartTests.Count(output, "Press 1 if you want to buy guns or 2 if you do not!"));
             Assert.DoesNotContain("buy some guns..", output);
             Assert.Contains("You decide to call your ex-army, now FBI agent friend, John..", output);
             Assert.Contains("You are going to the police....", output);

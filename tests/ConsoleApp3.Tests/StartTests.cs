@@ -36,24 +36,26 @@ namespace ConsoleApp3.Tests
         [Fact]
         public void SetsUpThePlayer_PlaysTheOpening_ToThePoliceWaitEnding()
         {
-            var (output, exitCode) = Start("Alex", "17", "20", "30", "3", "9", "1", "Mia", "3", "2", "1");
+            var (output, exitCode) = Start("Alex", "old", "17", "20", "30", "3", "ring", "9", "1", "Mia", "police", "3", "2", "1");
 
             Assert.Contains("What is your name?", output);
-            Assert.Equal(3, Count(output, "How old are you?"));
+            Assert.Equal(4, Count(output, "How old are you?"));
             Assert.Contains("\n600\n", output);
-            Assert.Contains("Try again", output);
+            Assert.Equal(2, Count(output, "Try again"));
             Assert.Contains("today is the moment to ask her to marry you!", output);
             Assert.Contains("Mia, WHERE ARE YOU?", output);
-            Assert.Equal(2, Count(output, "Press 1 if you want to find her alone or 2 if you want to go to the police"));
+            Assert.Equal(3, Count(output, "Press 1 if you want to find her alone or 2 if you want to go to the police"));
             Assert.Contains("You decide to go to the police.", output);
             Assert.Contains("Your girlfriend was found dead..", output);
             Assert.Equal(0, exitCode);
         }
 
-        [Fact]
-        public void UnknownBuild_SaysGoodbye_AndExitsWithCode1()
+        [Theory]
+        [InlineData("4")]
+        [InlineData("hunter")]
+        public void UnknownBuild_SaysGoodbye_AndExitsWithCode1(string build)
         {
-            var (output, exitCode) = Start("Alex", "30", "4");
+            var (output, exitCode) = Start("Alex", "30", build);
 
             Assert.Contains("Please come back when you really want to play. Bye!", output);
             Assert.DoesNotContain("You are going home", output);
