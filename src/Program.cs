@@ -75,9 +75,9 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("1: Engagement ring\n 2.Flowers\n 3. Flowers and a teddy bear");
             Thread.Sleep(2300);
-            // Set to true once a valid gift is picked. Despite the name it only ends the loop, and
+            // Set to true once a valid gift is picked. It only ends the loop, and
             // the gift choice is not stored.
-            bool tooBusy = false;
+            bool giftChosen = false;
             do
             {
                 switch (int.TryParse(Console.ReadLine(), out int gift) ? gift : 0)
@@ -85,17 +85,17 @@ namespace ConsoleApp3
                     case 1:
                         Console.WriteLine("It was time. After 4 years of being together, today is the moment to ask her to marry you!");
                         Thread.Sleep(2300);
-                        tooBusy = true;
+                        giftChosen = true;
                         break;
                     case 2:
                         Console.WriteLine("You were too busy with work so you got her some flowers. Roses, her favourites.");
                         Thread.Sleep(2300);
-                        tooBusy = true;
+                        giftChosen = true;
                         break;
                     case 3:
                         Console.WriteLine("Almost nothing says I LOVE YOU better than a giant teddy bear and some flowers.");
                         Thread.Sleep(2300);
-                        tooBusy = true;
+                        giftChosen = true;
                         break;
                     default:
                         Console.WriteLine("Try again");
@@ -103,7 +103,7 @@ namespace ConsoleApp3
                         break;
                 }
             }
-            while (!tooBusy);
+            while (!giftChosen);
             Console.WriteLine("You slowly open the door.");
             Thread.Sleep(2300);
             Console.WriteLine("You have a shock! The living room is absolutely destroyed!");
@@ -125,7 +125,7 @@ namespace ConsoleApp3
             Console.WriteLine("You can't find her. Scared, you have 2 choices:");
             Thread.Sleep(2300);
 
-            bool noOptionsSelected = false;
+            bool optionSelected = false;
 
             // Numbers other than 1 or 2 re-prompt.
             do
@@ -136,14 +136,14 @@ namespace ConsoleApp3
                 if (answer == 1)
                 {
                     player.findHerAlone();
-                    noOptionsSelected = true;
+                    optionSelected = true;
                 }
                 else if (answer == 2)
                 {
                     player.goToPolice();
-                    noOptionsSelected = true;
+                    optionSelected = true;
                 }
-            } while (!noOptionsSelected);
+            } while (!optionSelected);
         }
     }
 }
