@@ -82,7 +82,7 @@ namespace ConsoleApp3
             Console.WriteLine("Do you want to get some guns? It might prove useful");
             Thread.Sleep(2300);
             Console.WriteLine("Press 1 if you want to buy guns or 2 if you do not!");
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 // Text that is not a number, a value outside the int range and a null line from a
@@ -91,18 +91,18 @@ namespace ConsoleApp3
                 {
                     case 1:
                         getGuns();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         findEvidence();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     // Any other number re-shows the prompt and loops until 1 or 2 is entered.
                     default:
                         Console.WriteLine("Press 1 if you want to buy guns or 2 if you do not!");
                         break;
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("What do you do?");
             Thread.Sleep(2300);
-            bool isWaiting = false;
+            bool choiceMade = false;
             // There is no default case, but the prompt is printed inside the loop, so an
             // unrecognised number still shows the question again.
             do
@@ -130,14 +130,14 @@ namespace ConsoleApp3
                 {
                     case 1:
                         decideToWait();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         findHerAlone();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("You arrive at your friend's shop. You look at the guns that are available and you decide to buy: ");
             Thread.Sleep(2300);
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 Console.WriteLine("Press 1 to buy an uzzi, 2 to buy an ak 47, 3 to buy a m4a1, 4 to buy a Desert Eagle, 5 to buy some grenades..");
@@ -181,34 +181,34 @@ namespace ConsoleApp3
                         Console.WriteLine("You decided to buy an uzzi...");
                         Thread.Sleep(2300);
                         setPlayerGun("Uzzi");
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         Console.WriteLine("You decided to buy an AK-47...");
                         Thread.Sleep(2300);
                         setPlayerGun("AK-47");
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 3:
                         Console.WriteLine("You decided to buy an M4A1...");
                         Thread.Sleep(2300);
                         setPlayerGun("M4A1");
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 4:
                         Console.WriteLine("You decided to buy an Desert Eagle...");
                         Thread.Sleep(2300);
                         setPlayerGun("Desert Eagle");
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 5:
                         Console.WriteLine("You decided to buy some grenades...");
                         Thread.Sleep(2300);
                         setPlayerGun("Grenades");
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
 
             Console.WriteLine("Now that you have a weapon to protect yourself..");
             Thread.Sleep(2300);
@@ -238,7 +238,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("He also tells you to call the police and let them do the work");
             Thread.Sleep(2300);
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 Console.WriteLine("What do you do? 1 - Go to the police : 2 - Go alone");
@@ -248,16 +248,16 @@ namespace ConsoleApp3
                     case 1:
                         Console.WriteLine("You think it's best to let the police help you.");
                         goToPoliceAfterFindingEvidence();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         Console.WriteLine("You decide to go alone..");
                         goInTheForest();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
 
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
 
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("Because they don't have enough evidence to pursue at the moment");
             Thread.Sleep(2300);
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 Console.WriteLine("What do you do? 1 - Wait : 2 - Go alone");
@@ -281,14 +281,14 @@ namespace ConsoleApp3
                 {
                     case 1:
                         decideToWait();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         goInTheForest();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
         }
         /// <summary>
         /// The breach and stealth routes differ only in their text, and both end in goToThePhone.
@@ -303,7 +303,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             // Two sleeps in a row make this pause twice as long as the others, about 4.6 seconds.
             Thread.Sleep(2300);
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 Console.WriteLine("What do you do? 1 - Breach the door and go in : 2 - Try to enter stealthy");
@@ -312,14 +312,14 @@ namespace ConsoleApp3
                 {
                     case 1:
                         breach();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         stealthEntry();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                 }
-            } while (!isWaiting);
+            } while (!choiceMade);
         }
 
         public void breach()
@@ -509,7 +509,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.ResetColor();
             Console.Clear();
-            bool isWaiting = false;
+            bool choiceMade = false;
             do
             {
                 Console.WriteLine("What do you say? 1 - Threaten him : 2 - Beg him to let your wife go : 3 - Tell him how can you free your wife");
@@ -517,19 +517,19 @@ namespace ConsoleApp3
                 {
                     case 1:
                         threat();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 2:
                         beg();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                     case 3:
                         tell();
-                        isWaiting = true;
+                        choiceMade = true;
                         break;
                 }
             }
-            while (!isWaiting);
+            while (!choiceMade);
         }
         /// <summary>
         /// Ending for begging: Brandon will not listen, and the wife is lost.
