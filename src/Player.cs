@@ -16,7 +16,7 @@ namespace ConsoleApp3
         private string playerGun;
 
         /// <summary>
-        /// Nothing in the shown code sets or reads this flag, so it stays false for the whole run.
+        /// Nothing sets or reads this flag, so it stays false for the whole run.
         /// </summary>
         public bool didEnterStealth = false;
 
